@@ -13,10 +13,15 @@ public class NumericUpDownCell : DataGridViewTextBoxCell
         initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
     {
         // Set the value of the editing control to the current cell value.
-        base.InitializeEditingControl(rowIndex, initialFormattedValue,
-            dataGridViewCellStyle);
+        // Mono's DataGridViewTextBoxCell swaps the editing control for its own TextBox,
+        // and Mono's DataGridView parents the editing control itself.
+        if (Type.GetType("Mono.Runtime") == null)
+            base.InitializeEditingControl(rowIndex, initialFormattedValue,
+                dataGridViewCellStyle);
         NumericUpDownCellEditingControl ctl =
             DataGridView.EditingControl as NumericUpDownCellEditingControl;
+        // Mono hands the grid to the editing control only after this call.
+        ctl.EditingControlDataGridView = DataGridView;
         if (this.Value != null)
         {
             ctl.Value = decimal.Parse(this.Value.ToString());
