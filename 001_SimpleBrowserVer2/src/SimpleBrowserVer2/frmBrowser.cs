@@ -400,7 +400,7 @@ namespace SimpleBrowserVer2
 
             l_LogFolderPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
             string tmpStr = GetXmlElement(clsXmlInfo.TAB_BASE.BASE_LOG_PATH).Value.Trim();
-            l_LogFolderPath = (tmpStr.Length == 0 ? l_LogFolderPath + "\\" + "log" : tmpStr);
+            l_LogFolderPath = (tmpStr.Length == 0 ? l_LogFolderPath + Path.DirectorySeparatorChar + "log" : tmpStr);
 
             //フォルダの作成
             DirectoryInfo di = new DirectoryInfo(l_LogFolderPath);
@@ -715,7 +715,7 @@ namespace SimpleBrowserVer2
             string l_ExePath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
 
             //共通パスを設定する。
-            l_ExePath = l_ExePath + @"\" + "pic" + @"\";
+            l_ExePath = l_ExePath + Path.DirectorySeparatorChar + "pic" + Path.DirectorySeparatorChar;
 
             if (buttonDisp == "0")
             {
@@ -1604,18 +1604,16 @@ namespace SimpleBrowserVer2
         /// <param name="tmpString">追加する文字</param>
         public void InputText(string tmpString)
         {
-            const BindingFlags getProp = BindingFlags.GetProperty;
-            const BindingFlags setProp = BindingFlags.SetProperty;
-            Type mshtml = Type.GetTypeFromProgID("mhtmlfile");
             var allElements = wbMain.Document.All;
 
             if (wbMain.Document.ActiveElement.TagName == strTagNameInput)
             {
-                object inputValueObj = wbMain.Document.ActiveElement.DomElement;
-                if (strInputTypeAry.Contains((string)mshtml.InvokeMember("type", getProp, null, inputValueObj, null)))
+                //入力欄の type と value は HtmlElement の属性で読み書きする (COM の型は使わない)
+                HtmlElement inputValueObj = wbMain.Document.ActiveElement;
+                if (strInputTypeAry.Contains(inputValueObj.GetAttribute("type")))
                 {
-                    string inputString = mshtml.InvokeMember("value", getProp, null, inputValueObj, null) == null ? "" : (string)mshtml.InvokeMember("value", getProp, null, inputValueObj, null);
-                    mshtml.InvokeMember("value", setProp, null, inputValueObj, new object[] { inputString + tmpString });
+                    string inputString = inputValueObj.GetAttribute("value") == null ? "" : inputValueObj.GetAttribute("value");
+                    inputValueObj.SetAttribute("value", inputString + tmpString);
                 }
             }
             if (wbMain.Document.ActiveElement.TagName == strTagNameTextarea)
@@ -1942,7 +1940,7 @@ namespace SimpleBrowserVer2
                 DateTime now = System.DateTime.Now;
 
                 //設定値のログ出力先パスを使用し、ファイルのフルパスを作成する
-                string fileName = this.l_LogFolderPath + @"\" + now.ToString("yyyy-MM-dd") + ".csv";
+                string fileName = this.l_LogFolderPath + Path.DirectorySeparatorChar + now.ToString("yyyy-MM-dd") + ".csv";
 
                 //Write 文字列作成
                 string writeMsg = now.ToString("yyyy/MM/dd,HH:mm:ss") + "," + msg;

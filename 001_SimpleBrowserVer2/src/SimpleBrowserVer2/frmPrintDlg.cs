@@ -44,7 +44,7 @@ namespace SimpleBrowserVer2
             //パスを取得する
             string imgPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
             //ファイル名まで取得する
-            imgPath = imgPath + "\\pic\\alert.png";
+            imgPath = Path.Combine(imgPath, "pic", "alert.png");
             // Image.FromFile keeps the file open while the image is in use and throws if
             // pic\alert.png is missing beside the executable.
             this.BackgroundImage = Image.FromFile(imgPath);

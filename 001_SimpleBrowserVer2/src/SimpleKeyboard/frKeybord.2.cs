@@ -1,5 +1,6 @@
 using System.IO;
 using System.Windows.Forms;
+using SimpleBrowserVer2;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 

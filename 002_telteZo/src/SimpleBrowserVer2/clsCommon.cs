@@ -42,12 +42,12 @@ namespace SimpleBrowserVer2
             public string strLogPath;
         }
 
-        public const string XML_FILE_NAME = @"\SimpleBrowserConfig.xml";
+        public static readonly string XML_FILE_NAME = Path.DirectorySeparatorChar + "SimpleBrowserConfig.xml";
         private string l_LogFolderPath = "";        // ログフォルダパス保持用
         public Int32 l_frmLicReturnCd = -1;         // ライセンスフォームからの戻り値保持用
 
         public clsCommon() {
-            this.l_LogFolderPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + "\\log";
+            this.l_LogFolderPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + Path.DirectorySeparatorChar + "log";
             System.IO.DirectoryInfo di = new System.IO.DirectoryInfo(l_LogFolderPath);
             di.Create();
         }
@@ -65,7 +65,7 @@ namespace SimpleBrowserVer2
             {
                 DateTime dtNow = DateTime.Now;
 
-                string logFilePath = l_LogFolderPath + @"\" + dtNow.ToString("yyyy-MM-dd") + ".csv";
+                string logFilePath = l_LogFolderPath + Path.DirectorySeparatorChar + dtNow.ToString("yyyy-MM-dd") + ".csv";
 
                 // ファイルが無けりゃ作る
                 if (!File.Exists(logFilePath)) {
