@@ -23,6 +23,8 @@ namespace SimpleKeyboard
         {
             //背景色の透過を許可する
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+            //選んでもフォーカスを取らず、キー入力の先をページの入力欄に残す
+            SetStyle(ControlStyles.Selectable, false);
         }
 
         /// <summary>
