@@ -85,6 +85,7 @@ namespace Mono.WebKit
         private string inputValue;
         public Rectangle Bounds;
         public Size ImageSize;
+        public Image Picture;
 
         public Element(string tagName, Document owner)
         {

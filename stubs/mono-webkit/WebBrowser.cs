@@ -8,6 +8,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Mono.WebBrowser;
@@ -121,10 +122,19 @@ namespace Mono.WebKit
             control.BeginInvoke((MethodInvoker)delegate
             {
                 if (document != loaded || control.IsDisposed) { return; }
+                DocumentReady();
                 if (LoadCommited != null) { LoadCommited(this, new LoadCommitedEventArgs(url)); }
                 if (document == loaded && LoadFinished != null) { LoadFinished(this, new LoadFinishedEventArgs(url)); }
             });
             return true;
+        }
+
+        // 新しい文書ができたことをコントロールに知らせる。IE では Navigated の時点で Document がある。
+        // Mono の WebBrowser は LoadFinished まで Document を null にするので、その印 (documentReady) をここで立てる
+        private void DocumentReady()
+        {
+            FieldInfo ready = typeof(WebBrowserBase).GetField("documentReady", BindingFlags.Instance | BindingFlags.NonPublic);
+            if (ready != null) { ready.SetValue(control, true); }
         }
 
         // URL を読んで文書にする (読めなければ空のページ、画像ならその画像1つのページ)
@@ -148,6 +158,7 @@ namespace Mono.WebKit
                         using (Image image = Image.FromStream(data))
                         {
                             ((Element)doc.Images[0]).ImageSize = image.Size;
+                            ((Element)doc.Images[0]).Picture = new Bitmap(image);
                         }
                         return doc;
                     }
@@ -219,6 +230,9 @@ namespace Mono.WebKit
             {
                 case "A":
                     using (Font link = new Font(font, FontStyle.Underline)) { g.DrawString(e.Text().Trim(), link, Brushes.Blue, r.X, r.Y + 2); }
+                    break;
+                case "IMG" when e.Picture != null:
+                    g.DrawImage(e.Picture, r);
                     break;
                 case "IMG":
                     g.FillRectangle(Brushes.LightGray, r);

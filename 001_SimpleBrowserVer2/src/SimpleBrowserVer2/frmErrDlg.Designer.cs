@@ -60,7 +60,6 @@ namespace SimpleBrowserVer2
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.Window;
-            this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.ClientSize = new System.Drawing.Size(500, 169);
             this.Controls.Add(this.btnOK);
             this.Controls.Add(this.lblMsg);
