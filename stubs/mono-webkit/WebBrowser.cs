@@ -24,6 +24,8 @@ namespace Mono.WebKit
         private Document document;
         private readonly System.Collections.Generic.List<string> history = new System.Collections.Generic.List<string>();
         private int historyIndex = -1;
+        //最後に読み始めたページの番号 (後から読み始めたページがあれば前のものは表示しない)
+        private int loading;
         private Element pressed;
         private readonly System.Collections.Generic.Dictionary<Node, Rectangle> rows = new System.Collections.Generic.Dictionary<Node, Rectangle>();
         private readonly Font font = new Font(FontFamily.GenericSansSerif, 12F);
@@ -103,28 +105,35 @@ namespace Mono.WebKit
             {
                 if (owner != null) { owner.Navigating -= probe; }
             }
-            if (cancelled || started.Cancel) { return false; }
+            if (cancelled || started.Cancel)
+            {
+                //取り消したら今のページのまま (Mono が LoadStarted で外した文書の印を戻す)
+                DocumentReady();
+                return false;
+            }
 
-            document = Fetch(url);
-            document.ChangedEvent += (s, e) => Relayout();
-            if (step == 0)
-            {
-                history.RemoveRange(historyIndex + 1, history.Count - historyIndex - 1);
-                history.Add(url);
-                historyIndex++;
-            }
-            else
-            {
-                historyIndex += step;
-            }
-            Relayout();
-            Document loaded = document;
+            //読み終えたページは、コントロールのメッセージの順番で表示に切り替えてから知らせる
+            Document loaded = Fetch(url);
+            int ticket = ++loading;
             control.BeginInvoke((MethodInvoker)delegate
             {
-                if (document != loaded || control.IsDisposed) { return; }
+                if (ticket != loading || control.IsDisposed) { return; }
+                document = loaded;
+                document.ChangedEvent += (s, e) => Relayout();
+                if (step == 0)
+                {
+                    history.RemoveRange(historyIndex + 1, history.Count - historyIndex - 1);
+                    history.Add(url);
+                    historyIndex++;
+                }
+                else
+                {
+                    historyIndex += step;
+                }
+                Relayout();
                 DocumentReady();
                 if (LoadCommited != null) { LoadCommited(this, new LoadCommitedEventArgs(url)); }
-                if (document == loaded && LoadFinished != null) { LoadFinished(this, new LoadFinishedEventArgs(url)); }
+                if (ticket == loading && !control.IsDisposed && LoadFinished != null) { LoadFinished(this, new LoadFinishedEventArgs(url)); }
             });
             return true;
         }

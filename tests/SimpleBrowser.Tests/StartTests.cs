@@ -37,9 +37,10 @@ namespace SimpleBrowser.Tests
                 message = Ui.Get<Label>(dlg, "lblMsg").Text;
                 Ui.Get<Button>(dlg, "btnOK").PerformClick();
             });
-            Ui.WhenShown<frmBrowser>(frm => { browserOpened = true; frm.Close(); });
-
-            typeof(frmBrowser).Assembly.EntryPoint.Invoke(null, null);
+            using (Ui.WhenShown<frmBrowser>(frm => { browserOpened = true; frm.Close(); }))
+            {
+                typeof(frmBrowser).Assembly.EntryPoint.Invoke(null, null);
+            }
 
             Assert.Equal("ライセンスキーが正しくありません。", message);
             Assert.False(browserOpened);

@@ -31,17 +31,25 @@ namespace SimpleBrowser.Tests
         // マウスの左ボタンを押して離す (WM_LBUTTONDOWN / WM_LBUTTONUP)
         public static void Click(Control c)
         {
-            IntPtr pos = (IntPtr)((c.Height / 2 << 16) | (c.Width / 2));
+            ClickAt(c, c.Width / 2, c.Height / 2);
+        }
+
+        public static void ClickAt(Control c, int x, int y)
+        {
+            IntPtr pos = (IntPtr)((y << 16) | x);
+            IntPtr handle = c.Handle;
             foreach (int msg in new[] { 0x201, 0x202 })
             {
-                Message m = Message.Create(c.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), pos);
+                //押したことでコントロールが作り直されたら、離す先はもう無い
+                if (c.IsDisposed) { break; }
+                Message m = Message.Create(handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), pos);
                 typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { m });
             }
             Application.DoEvents();
         }
 
-        // 次に開く T のフォームが表示されたら action を実行する
-        public static void WhenShown<T>(Action<T> action) where T : Form
+        // 次に開く T のフォームが表示されたら action を実行する (待つのをやめるときは Dispose)
+        public static Timer WhenShown<T>(Action<T> action) where T : Form
         {
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
@@ -52,6 +60,7 @@ namespace SimpleBrowser.Tests
                 action(frm);
             };
             timer.Start();
+            return timer;
         }
 
         // 既定の設定を書き、変更を加えて保存する
