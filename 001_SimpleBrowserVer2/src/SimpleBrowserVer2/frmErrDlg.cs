@@ -33,9 +33,10 @@ namespace SimpleBrowserVer2
                 {
                     style = FontStyle.Bold | FontStyle.Italic;
                 }
-                else if (!Enum.TryParse(vstrFontSubItems[2], out style))
+                else
                 {
-                    style = FontStyle.Regular;
+                    //名前の無いスタイルは Regular
+                    Enum.TryParse(vstrFontSubItems[2], out style);
                 }
                 lblMsg.Font = new Font(vstrFontSubItems[0], float.Parse(vstrFontSubItems[1]), style);
                 lblMsg.ForeColor = Color.White;

@@ -25,10 +25,16 @@ namespace SimpleKeyboard
             { Keys.OemQuestion, "/" }, { Keys.Oem1, ";" }, { Keys.Oem7, "'" },
         };
 
-        //濁点・半濁点を付けられる行 (子音 → 濁音, 半濁音)
+        //濁点を付けられる行 (子音 → 濁音の子音)
         private static readonly Dictionary<char, string> voicedRows = new Dictionary<char, string>
         {
             { 'k', "g" }, { 's', "z" }, { 't', "d" }, { 'h', "b" },
+        };
+
+        //半濁点を付けられる行 (子音 → 半濁音の子音)
+        private static readonly Dictionary<char, string> semiVoicedRows = new Dictionary<char, string>
+        {
+            { 'h', "p" },
         };
 
         //キーの属するキーボード種別
@@ -89,7 +95,7 @@ namespace SimpleKeyboard
         /// </summary>
         public void SendVoicedKey()
         {
-            ReplaceLastKana(0);
+            ReplaceLastKana(voicedRows);
         }
 
         /// <summary>
@@ -97,7 +103,7 @@ namespace SimpleKeyboard
         /// </summary>
         public void SendSemiVoicedKey()
         {
-            ReplaceLastKana(1);
+            ReplaceLastKana(semiVoicedRows);
         }
 
         /// <summary>
@@ -126,18 +132,14 @@ namespace SimpleKeyboard
             }
         }
 
-        //直前のかなを濁音(0)・半濁音(1)に置き換える: 1文字消して新しいローマ字を送る
-        private void ReplaceLastKana(int kind)
+        //直前のかなの子音を rows で置き換える: 1文字消して新しいローマ字を送る
+        private void ReplaceLastKana(Dictionary<char, string> rows)
         {
-            if (keyBordType == KeyBoardType.english || lastKana.Length != 2 || !voicedRows.ContainsKey(lastKana[0]))
+            if (keyBordType == KeyBoardType.english || lastKana.Length != 2 || !rows.ContainsKey(lastKana[0]))
             {
                 return;
             }
-            if (kind == 1 && lastKana[0] != 'h')
-            {
-                return;
-            }
-            string newKana = (kind == 1 ? "p" : voicedRows[lastKana[0]]) + lastKana[1];
+            string newKana = rows[lastKana[0]] + lastKana[1];
             SendKeys.SendWait("{BACKSPACE}" + newKana);
             lastKana = newKana;
         }

@@ -45,16 +45,16 @@ namespace SimpleKeyboard
             "", "", "", "", "",
         };
 
-        //英語: 英字・数字・記号 (キーと "_" 付きは Shift。記号は US 配列: - . , @ / : ; _ ! ? # $ % & ' ( ) * +)
-        private static readonly object[] english =
+        //英語: 英字・数字・記号 (記号は US 配列のキーと Shift: - . , @ / : ; _ ! ? # $ % & ' ( ) * +)
+        private static readonly Keys[] english =
         {
             Keys.A, Keys.B, Keys.C, Keys.D, Keys.E, Keys.F, Keys.G, Keys.H, Keys.I, Keys.J,
             Keys.K, Keys.L, Keys.M, Keys.N, Keys.O, Keys.P, Keys.Q, Keys.R, Keys.S, Keys.T,
             Keys.U, Keys.V, Keys.W, Keys.X, Keys.Y, Keys.Z,
             Keys.D1, Keys.D2, Keys.D3, Keys.D4, Keys.D5, Keys.D6, Keys.D7, Keys.D8, Keys.D9, Keys.D0,
-            Keys.OemMinus, Keys.OemPeriod, Keys.Oemcomma, "_" + Keys.D2, Keys.OemQuestion, "_" + Keys.Oem1, Keys.Oem1,
-            "_" + Keys.OemMinus, "_" + Keys.D1, "_" + Keys.OemQuestion, "_" + Keys.D3, "_" + Keys.D4,
-            "_" + Keys.D5, "_" + Keys.D7, Keys.Oem7, "_" + Keys.D9, "_" + Keys.D0, "_" + Keys.D8, "_" + Keys.Oemplus,
+            Keys.OemMinus, Keys.OemPeriod, Keys.Oemcomma, Keys.Shift | Keys.D2, Keys.OemQuestion, Keys.Shift | Keys.Oem1, Keys.Oem1,
+            Keys.Shift | Keys.OemMinus, Keys.Shift | Keys.D1, Keys.Shift | Keys.OemQuestion, Keys.Shift | Keys.D3, Keys.Shift | Keys.D4,
+            Keys.Shift | Keys.D5, Keys.Shift | Keys.D7, Keys.Oem7, Keys.Shift | Keys.D9, Keys.Shift | Keys.D0, Keys.Shift | Keys.D8, Keys.Shift | Keys.Oemplus,
         };
 
         /// <summary>
@@ -96,13 +96,12 @@ namespace SimpleKeyboard
             return key;
         }
 
-        //英語キー: "_" 付きは Shift を使う
-        private static clsKeyProperty EnglishKey(int index, object keyDef)
+        //英語キー: Shift 付きは Shift を使う
+        private static clsKeyProperty EnglishKey(int index, Keys keyDef)
         {
             clsKeyProperty key = NewKey(index, true);
-            string name = keyDef.ToString();
-            key.UseShift = name.StartsWith("_");
-            key.InputKey.Add((int)(keyDef is Keys ? (Keys)keyDef : (Keys)System.Enum.Parse(typeof(Keys), name.Substring(1))));
+            key.UseShift = (keyDef & Keys.Shift) == Keys.Shift;
+            key.InputKey.Add((int)(keyDef & Keys.KeyCode));
             return key;
         }
 
