@@ -84,7 +84,6 @@ namespace Mono.WebKit
         private readonly Dictionary<string, string> attributes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         private string inputValue;
         public Rectangle Bounds;
-        public Size ImageSize;
         public Image Picture;
 
         public Element(string tagName, Document owner)

@@ -26,7 +26,6 @@ namespace Mono.WebKit
         private int historyIndex = -1;
         //最後に読み始めたページの番号 (後から読み始めたページがあれば前のものは表示しない)
         private int loading;
-        private Element pressed;
         private readonly System.Collections.Generic.Dictionary<Node, Rectangle> rows = new System.Collections.Generic.Dictionary<Node, Rectangle>();
         private readonly Font font = new Font(FontFamily.GenericSansSerif, 12F);
 
@@ -166,7 +165,6 @@ namespace Mono.WebKit
                         data.Position = 0;
                         using (Image image = Image.FromStream(data))
                         {
-                            ((Element)doc.Images[0]).ImageSize = image.Size;
                             ((Element)doc.Images[0]).Picture = new Bitmap(image);
                         }
                         return doc;
@@ -195,8 +193,8 @@ namespace Mono.WebKit
             foreach (Node n in document.BodyElement.Descendants().Where(IsRow))
             {
                 Element e = n as Element;
-                bool image = e != null && e.TagName == "IMG" && e.ImageSize.Height > 0;
-                Rectangle bounds = new Rectangle(4, y, image ? e.ImageSize.Width : control.Width - 8, image ? e.ImageSize.Height : ROW_HEIGHT);
+                bool image = e != null && e.Picture != null;
+                Rectangle bounds = new Rectangle(4, y, image ? e.Picture.Width : control.Width - 8, image ? e.Picture.Height : ROW_HEIGHT);
                 rows.Add(n, bounds);
                 if (e != null) { e.Bounds = bounds; }
                 for (Element p = n.ParentNode as Element; p != null && p != document.BodyElement; p = p.ParentNode as Element)
@@ -268,8 +266,7 @@ namespace Mono.WebKit
         private void OnMouseDown(object sender, MouseEventArgs e)
         {
             if (document == null) { return; }
-            pressed = (Element)document.GetElement(e.X, e.Y);
-            Dispatch("MouseDown", pressed);
+            Dispatch("MouseDown", (Element)document.GetElement(e.X, e.Y));
         }
 
         // 離した位置の要素と文書に MouseUp と Click を送り、リンクなら移動し、入力欄ならアクティブにする

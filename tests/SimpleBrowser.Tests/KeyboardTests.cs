@@ -17,8 +17,8 @@ namespace SimpleBrowser.Tests
             {
                 var panels = new[]
                 {
-                    Tuple("plKanaKeyBord", KeyBoardType.kana1), Tuple("plKanaKeyBord2", KeyBoardType.kana2),
-                    Tuple("plEngKeyBord", KeyBoardType.english), Tuple("plEngKeyBord2", KeyBoardType.english),
+                    System.Tuple.Create("plKanaKeyBord", KeyBoardType.kana1), System.Tuple.Create("plKanaKeyBord2", KeyBoardType.kana2),
+                    System.Tuple.Create("plEngKeyBord", KeyBoardType.english), System.Tuple.Create("plEngKeyBord2", KeyBoardType.english),
                 };
                 foreach (var panel in panels)
                 {
@@ -28,11 +28,6 @@ namespace SimpleBrowser.Tests
                 }
                 Assert.Null(clsKeys.GetKeyProperty("bt301", KeyBoardType.kana1));
             }
-        }
-
-        private static System.Tuple<string, KeyBoardType> Tuple(string name, KeyBoardType type)
-        {
-            return System.Tuple.Create(name, type);
         }
 
         // frKeybord.sendKey と同じく、キーのキーコードを順に送る
