@@ -157,8 +157,7 @@ namespace SimpleBrowser.Tests
         [Fact]
         public void 画像のページは画像をウィンドウに合わせる()
         {
-            string dir = Browser.PageDir;
-            string png = System.IO.Path.Combine(dir, "image.png");
+            string png = System.IO.Path.Combine(System.IO.Directory.CreateDirectory(Browser.PageDir).FullName, "image.png");
             using (Bitmap bmp = new Bitmap(200, 100)) { bmp.Save(png, System.Drawing.Imaging.ImageFormat.Png); }
             Browser.WriteConfig(doc => Ui.Element(doc, "HOME_URL").Value = new Uri(png).AbsoluteUri);
             using (frmBrowser frm = Browser.Open())
