@@ -104,7 +104,7 @@ namespace SimpleBrowserVer2
 
 
         //ライセンスエラー時
-        private static void LicErr(string msgFont)
+        internal static void LicErr(string msgFont)
         {
             //エラーメッセージフォーム起動
             frmErrDlg frm = new frmErrDlg();

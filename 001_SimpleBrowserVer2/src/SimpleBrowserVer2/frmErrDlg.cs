@@ -28,16 +28,8 @@ namespace SimpleBrowserVer2
             {
                 //"フォント名%sサイズ%sスタイル" を分ける
                 string[] vstrFontSubItems = strFont.Split(new string[] { "%s" }, StringSplitOptions.RemoveEmptyEntries);
-                FontStyle style = FontStyle.Regular;
-                if (vstrFontSubItems[2].IndexOf("%A") > -1)
-                {
-                    style = FontStyle.Bold | FontStyle.Italic;
-                }
-                else
-                {
-                    //名前の無いスタイルは Regular
-                    Enum.TryParse(vstrFontSubItems[2], out style);
-                }
+                FontStyle style = vstrFontSubItems[2].IndexOf("%A") > -1
+                    ? FontStyle.Bold | FontStyle.Italic : frmPrintDlg.GetFontStyle(vstrFontSubItems[2]);
                 lblMsg.Font = new Font(vstrFontSubItems[0], float.Parse(vstrFontSubItems[1]), style);
                 lblMsg.ForeColor = Color.White;
             }

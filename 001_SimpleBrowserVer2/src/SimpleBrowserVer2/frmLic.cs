@@ -28,11 +28,7 @@ namespace SimpleBrowserVer2
             //キーが無いか、このマシンのキーでなければエラー
             if (sSerial == "" || !ChkSerial(sSerial))
             {
-                frmErrDlg frm = new frmErrDlg();
-                frm.initFrm("ライセンスキーが正しくありません。",
-                    xmlDoc.Root.Element(clsXmlInfo.TAB_BASE.NAME).Element(clsXmlInfo.TAB_BASE.BASE_DIALOG_FONT).Value);
-                frm.ShowDialog(this);
-                frm.Dispose();
+                Program.LicErr(xmlDoc.Root.Element(clsXmlInfo.TAB_BASE.NAME).Element(clsXmlInfo.TAB_BASE.BASE_DIALOG_FONT).Value);
                 return;
             }
             //シリアルキーを設定ファイルに保存する

@@ -74,7 +74,7 @@ namespace SimpleBrowserVer2
             }
         }
         //フォントスタイルの取得
-        private FontStyle GetFontStyle(string strVal)
+        internal static FontStyle GetFontStyle(string strVal)
         {
             // Style names must match exactly, case included. Anything else falls back to Regular.
             FontStyle Result = FontStyle.Regular;
