@@ -32,10 +32,7 @@ namespace SimpleBrowser.Tests
         {
             if (server == null)
             {
-                TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-                free.Start();
-                server = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/";
-                free.Stop();
+                server = "http://127.0.0.1:" + FreePort() + "/";
                 HttpListener listener = new HttpListener();
                 listener.Prefixes.Add(server);
                 listener.Start();
@@ -53,6 +50,16 @@ namespace SimpleBrowser.Tests
                 }) { IsBackground = true }.Start();
             }
             return server + name + ".html";
+        }
+
+        // このマシンで今使われていないポート
+        public static int FreePort()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            return port;
         }
 
         public static XDocument WriteConfig(Action<XDocument> edit)

@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using SimpleBrowserVer2;
@@ -67,11 +65,7 @@ namespace SimpleBrowser.Tests
                     Assert.True(Browser.Wait(() => web.Url.AbsoluteUri == allowed));
 
                     string message = null;
-                    Ui.WhenShown<frmErrDlg>(dlg =>
-                    {
-                        message = Ui.Get<Label>(dlg, "lblMsg").Text;
-                        Ui.Get<Button>(dlg, "btnOK").PerformClick();
-                    });
+                    Ui.WhenErrDlgShown(m => message = m);
                     web.Navigate(refused);
                     Browser.Wait(() => message != null);
 
@@ -171,19 +165,11 @@ namespace SimpleBrowser.Tests
         [Fact]
         public void 届かないページの印刷は印刷エラーを出す()
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            Browser.WriteConfig(doc => Ui.Element(doc, "HOME_URL").Value = "http://127.0.0.1:" + port + "/");
+            Browser.WriteConfig(doc => Ui.Element(doc, "HOME_URL").Value = "http://127.0.0.1:" + Browser.FreePort() + "/");
             using (frmBrowser frm = Browser.Open())
             {
                 string message = null;
-                Ui.WhenShown<frmErrDlg>(dlg =>
-                {
-                    message = Ui.Get<Label>(dlg, "lblMsg").Text;
-                    Ui.Get<Button>(dlg, "btnOK").PerformClick();
-                });
+                Ui.WhenErrDlgShown(m => message = m);
                 Ui.Click(Browser.FunctionButton(frm, "印刷"));
                 Browser.Wait(() => message != null);
                 Assert.Equal("印刷に失敗しました。管理人に連絡してください。", message);

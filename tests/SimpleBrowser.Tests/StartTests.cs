@@ -32,11 +32,7 @@ namespace SimpleBrowser.Tests
             Ui.WriteConfig(doc => Ui.Element(doc, "SERIAL_CD").Value = "AAAAAAAAAAAAAAAAAAAAAA==");
             string message = null;
             bool browserOpened = false;
-            Ui.WhenShown<frmErrDlg>(dlg =>
-            {
-                message = Ui.Get<Label>(dlg, "lblMsg").Text;
-                Ui.Get<Button>(dlg, "btnOK").PerformClick();
-            });
+            Ui.WhenErrDlgShown(m => message = m);
             using (Ui.WhenShown<frmBrowser>(frm => { browserOpened = true; frm.Close(); }))
             {
                 typeof(frmBrowser).Assembly.EntryPoint.Invoke(null, null);
@@ -59,11 +55,7 @@ namespace SimpleBrowser.Tests
                     frm.Show();
                     Ui.Get<TextBox>(frm, "txtKey").Text = key;
                     string message = null;
-                    Ui.WhenShown<frmErrDlg>(dlg =>
-                    {
-                        message = Ui.Get<Label>(dlg, "lblMsg").Text;
-                        Ui.Get<Button>(dlg, "btnOK").PerformClick();
-                    });
+                    Ui.WhenErrDlgShown(m => message = m);
                     Ui.Get<Button>(frm, "btnEntry").PerformClick();
 
                     Assert.Equal("ライセンスキーが正しくありません。", message);

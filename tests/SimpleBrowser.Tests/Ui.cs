@@ -63,6 +63,16 @@ namespace SimpleBrowser.Tests
             return timer;
         }
 
+        // 次に開くエラーダイアログのメッセージを read に渡し、OK で閉じる
+        public static void WhenErrDlgShown(Action<string> read)
+        {
+            WhenShown<frmErrDlg>(dlg =>
+            {
+                read(Get<Label>(dlg, "lblMsg").Text);
+                Get<Button>(dlg, "btnOK").PerformClick();
+            });
+        }
+
         // 既定の設定を書き、変更を加えて保存する
         public static XDocument WriteConfig(Action<XDocument> edit)
         {
