@@ -88,10 +88,16 @@ namespace SimpleBrowser.Tests
             using (frmBrowser frm = Browser.Open())
             {
                 string home = Browser.Web(frm).Url.AbsoluteUri;
+                Panel menu = Ui.Get<Panel>(frm, "plMenuV");
+                Rectangle webAtStart = Browser.Web(frm).Bounds, menuAtStart = menu.Bounds;
                 Assert.True(Browser.Wait(() => Browser.Web(frm).Url.AbsoluteUri == slide));
+                //スライドはメニューを退けてウィンドウの幅いっぱいに出る (デザイナーの配置ではメニューの分だけ右へはみ出す)
+                Assert.True(Browser.Web(frm).Left <= 0 && Browser.Web(frm).Right >= frm.ClientSize.Width);
 
                 Ui.Click(Browser.Web(frm));
                 Assert.True(Browser.Wait(() => Browser.Web(frm).Url != null && Browser.Web(frm).Url.AbsoluteUri == home));
+                Assert.Equal(webAtStart, Browser.Web(frm).Bounds);
+                Assert.Equal(menuAtStart, menu.Bounds);
             }
         }
 

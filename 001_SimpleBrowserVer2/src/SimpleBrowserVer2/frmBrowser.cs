@@ -370,6 +370,8 @@ namespace SimpleBrowserVer2
         /// </summary>
         private void frmBrowser_Load(object sender, EventArgs e)
         {
+            //最大化の大きさで配置を記録する (Mono では表示後にウィンドウマネージャーが最大化する)
+            Bounds = Screen.PrimaryScreen.Bounds;
             //初期値をXMLより取得する
             clsCommon cls = new clsCommon();
             cXml = cls.getXmlSetting();
