@@ -78,11 +78,13 @@ namespace Mono.WebKit
         public IntPtr AccessibleObject { get { return IntPtr.Zero; } }
     }
 
-    // 要素: タグ名 (大文字)、属性、入力欄の値、描いた行の位置
+    // 要素: タグ名 (大文字)、属性、入力欄の値とキャレット、描いた行の位置
     public class Element : Node, IElement
     {
         private readonly Dictionary<string, string> attributes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         private string inputValue;
+        //キャレットの位置 (値の先頭からの文字数)。アクティブになったときとプログラムが値を入れたときは末尾
+        public int Caret;
         public Rectangle Bounds;
         public Image Picture;
 
@@ -133,7 +135,7 @@ namespace Mono.WebKit
 
         public void SetAttribute(string name, string value)
         {
-            if (TagName == "INPUT" && name.Equals("value", StringComparison.OrdinalIgnoreCase)) { inputValue = value; }
+            if (TagName == "INPUT" && name.Equals("value", StringComparison.OrdinalIgnoreCase)) { inputValue = value; Caret = value.Length; }
             attributes[name] = value;
             if (OwnerDocument != null) { OwnerDocument.Changed(); }
         }
@@ -147,6 +149,7 @@ namespace Mono.WebKit
             {
                 Nodes.Clear();
                 Add(new Node { Value = value, OwnerDocument = OwnerDocument });
+                Caret = value.Length;
                 if (OwnerDocument != null) { OwnerDocument.Changed(); }
             }
         }
@@ -174,6 +177,7 @@ namespace Mono.WebKit
         // 入力欄をアクティブにする
         public void Focus()
         {
+            Caret = Value.Length;
             if (OwnerDocument != null) { OwnerDocument.ActiveElement = this; OwnerDocument.Changed(); }
         }
 

@@ -2,7 +2,7 @@
 // Mono の System.Windows.Forms.WebBrowser は MONO_BROWSER_ENGINE=webkit のとき、アプリのフォルダーの
 // mono-webkit から Mono.WebKit.WebBrowser を作って使う。本物の描画エンジンの代わりに、ページを
 // WebRequest で読み、要素に分け、文字・リンク・入力欄・画像を1行ずつ描くだけのもの。
-// スクリプト、CSS、行より細かいレイアウトは持たない。プログラムが使わない部分は空か NotSupportedException。
+// スクリプト、CSS (画像の style の position:absolute と位置・大きさを除く)、行より細かいレイアウトは持たない。プログラムが使わない部分は空か NotSupportedException。
 using System;
 using System.Drawing;
 using System.IO;
@@ -50,6 +50,7 @@ namespace Mono.WebKit
             control.MouseDown += OnMouseDown;
             control.MouseUp += OnMouseUp;
             control.KeyPress += OnKeyPress;
+            control.KeyDown += OnKeyDown;
             Initialized = true;
             return true;
         }
@@ -195,6 +196,7 @@ namespace Mono.WebKit
                 Element e = n as Element;
                 bool image = e != null && e.Picture != null;
                 Rectangle bounds = new Rectangle(4, y, image ? e.Picture.Width : control.Width - 8, image ? e.Picture.Height : ROW_HEIGHT);
+                if (image) { bounds = Place(e.Style, bounds); }
                 rows.Add(n, bounds);
                 if (e != null) { e.Bounds = bounds; }
                 for (Element p = n.ParentNode as Element; p != null && p != document.BodyElement; p = p.ParentNode as Element)
@@ -205,6 +207,29 @@ namespace Mono.WebKit
             }
             document.BodyElement.Bounds = new Rectangle(0, 0, control.Width, Math.Max(y, control.Height));
             control.Invalidate();
+        }
+
+        // 画像のインラインの style が position:absolute なら、left・top・width・height (px) の位置と大きさにする。
+        // width と height の片方だけなら、もう片方は画像の縦横比に合わせる。ほかの CSS は読まない
+        private static Rectangle Place(string style, Rectangle bounds)
+        {
+            System.Collections.Generic.Dictionary<string, string> declared = new System.Collections.Generic.Dictionary<string, string>();
+            foreach (string[] d in style.Split(';').Select(s => s.Split(':')).Where(s => s.Length == 2))
+            {
+                declared[d[0].Trim().ToLower()] = d[1].Trim().ToLower();
+            }
+            string position;
+            if (!declared.TryGetValue("position", out position) || position != "absolute") { return bounds; }
+            Func<string, int?> px = name =>
+            {
+                string value;
+                int n;
+                return declared.TryGetValue(name, out value) && value.EndsWith("px") && int.TryParse(value.Substring(0, value.Length - 2), out n) ? n : (int?)null;
+            };
+            int? width = px("width"), height = px("height");
+            return new Rectangle(px("left") ?? bounds.X, px("top") ?? bounds.Y,
+                width ?? (height.HasValue ? height.Value * bounds.Width / bounds.Height : bounds.Width),
+                height ?? (width.HasValue ? width.Value * bounds.Height / bounds.Width : bounds.Height));
         }
 
         // 1行になるもの: 文字 (リンク・入力欄・スクリプトの中を除く)、リンク、画像、入力欄
@@ -254,6 +279,12 @@ namespace Mono.WebKit
                     g.DrawRectangle(document.ActiveElement == e ? Pens.RoyalBlue : Pens.Gray, box);
                     string shown = type == "password" ? new string('*', e.Value.Length) : e.Value;
                     g.DrawString(shown, font, Brushes.Black, box.X + 3, box.Y + 4);
+                    if (document.ActiveElement == e && e.IsTextInput)
+                    {
+                        //キャレット: キャレットの前の文字の幅の位置に細い縦線
+                        float x = box.X + 4 + g.MeasureString(shown.Substring(0, e.Caret), font, PointF.Empty, StringFormat.GenericTypographic).Width;
+                        g.DrawLine(Pens.Black, x, box.Y + 4, x, box.Bottom - 4);
+                    }
                     break;
             }
         }
@@ -310,21 +341,40 @@ namespace Mono.WebKit
             }
         }
 
-        // アクティブな入力欄に文字を入れる (Backspace で1文字消す)
+        // アクティブな入力欄のキャレットの位置に文字を入れる (Backspace でキャレットの前の1文字を消す)
         private void OnKeyPress(object sender, KeyPressEventArgs e)
         {
-            Element active = document == null ? null : document.ActiveElement;
-            if (active == null || !active.IsTextInput) { return; }
-            if (e.KeyChar == '\b')
+            Element active = ActiveInput();
+            if (active == null) { return; }
+            int caret = active.Caret;
+            if (e.KeyChar == '\b' && caret > 0)
             {
-                active.Value = active.Value.Length > 0 ? active.Value.Substring(0, active.Value.Length - 1) : "";
+                active.Value = active.Value.Remove(caret - 1, 1);
+                active.Caret = caret - 1;
             }
             else if (!char.IsControl(e.KeyChar))
             {
-                active.Value = active.Value + e.KeyChar;
+                active.Value = active.Value.Insert(caret, e.KeyChar.ToString());
+                active.Caret = caret + 1;
             }
             e.Handled = true;
             control.Invalidate();
+        }
+
+        // ← と → でアクティブな入力欄のキャレットを値の中で動かす (入力欄は1行なので ↑ と ↓ は何もしない)
+        private void OnKeyDown(object sender, KeyEventArgs e)
+        {
+            Element active = ActiveInput();
+            if (active == null || (e.KeyCode != Keys.Left && e.KeyCode != Keys.Right)) { return; }
+            active.Caret = Math.Max(0, Math.Min(active.Value.Length, active.Caret + (e.KeyCode == Keys.Left ? -1 : 1)));
+            e.Handled = true;
+            control.Invalidate();
+        }
+
+        private Element ActiveInput()
+        {
+            Element active = document == null ? null : document.ActiveElement;
+            return active != null && active.IsTextInput ? active : null;
         }
 
         #endregion

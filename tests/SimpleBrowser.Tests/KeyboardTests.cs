@@ -94,6 +94,32 @@ namespace SimpleBrowser.Tests
         }
 
         [Fact]
+        public void 左キーで戻したキャレットの位置に次のかなが入る()
+        {
+            string page = Browser.Page("caret", "<input name=\"q\">");
+            Browser.WriteConfig(doc =>
+            {
+                Ui.Element(doc, "HOME_URL").Value = page;
+                Ui.Element(doc, "KEYBORD_SETTHING").Value = "0";
+                Ui.Element(doc, "KEYBORD_POSITION").Value = "1";
+            });
+            using (frmBrowser frm = Browser.Open())
+            {
+                var web = Browser.Web(frm);
+                frKeybord keybord = Ui.Get<frKeybord>(frm, "swKeybord");
+                Ui.ClickAt(web, 50, 15);
+                Assert.True(Browser.Wait(() => keybord.Visible));
+                HtmlElement input = web.Document.GetElementsByTagName("INPUT")[0];
+                Panel kana = Ui.Get<Panel>(keybord, "plKanaKeyBord");
+
+                Ui.Click(kana.Controls["bt112"]);                   // き
+                Ui.Click(Ui.Get<ButtonEx>(keybord, "btLeft"));
+                Ui.Click(kana.Controls["bt101"]);                   // あ
+                Assert.True(Browser.Wait(() => input.GetAttribute("value") == "kai"), input.GetAttribute("value"));
+            }
+        }
+
+        [Fact]
         public void 定型文は7件ずつのページに分かれ上下ボタンが切り替わる()
         {
             Browser.WriteConfig(doc =>
