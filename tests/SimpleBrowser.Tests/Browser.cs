@@ -67,7 +67,8 @@ namespace SimpleBrowser.Tests
             return Ui.WriteConfig(doc =>
             {
                 Ui.Element(doc, "HOME_URL").Value = Page("home", "<p>home</p>");
-                Ui.Element(doc, "BASE_BUTTON_RESPONSE").Value = "0";
+                //空のボタンの応答時間は待たない
+                Ui.Element(doc, "BASE_BUTTON_RESPONSE").Value = "";
                 edit(doc);
             });
         }

@@ -50,8 +50,9 @@ namespace SimpleBrowser.Tests
             Browser.Page("allowed", "<p>ok</p>");
             Browser.Page("refused", "<p>ng</p>");
             string allowed = Browser.Http("allowed");
-            string refused = Browser.Http("refused");
-            foreach (var rule in new[] { Tuple.Create("1", "allowed"), Tuple.Create("2", "refused") })
+            //許可一覧の URL をクエリに含むだけの URL は許可しない
+            string refused = Browser.Http("refused") + "?u=" + allowed;
+            foreach (var rule in new[] { Tuple.Create("1", allowed), Tuple.Create("2", "refused") })
             {
                 Browser.WriteConfig(doc =>
                 {
@@ -80,24 +81,36 @@ namespace SimpleBrowser.Tests
         public void 無操作でスライドショーになりページのクリックでホームに戻る()
         {
             string slide = Browser.Page("slide", "<p>slide</p>");
-            Browser.WriteConfig(doc =>
+            string slide2 = Browser.Page("slide2", "<p>slide2</p>");
+            //機能ボタンを表示しない配置でもスライドのクリックで戻る
+            foreach (string display in new[] { "1", "2" })
             {
-                Ui.Element(doc, "HOME_TIMEOUT").Value = "1";
-                Ui.Element(doc, "HOME_SLIDE_LIST").ReplaceNodes(new XElement("HOME_SLIDE_LIST1", new XAttribute("URL", slide), new XAttribute("TIME", "60")));
-            });
-            using (frmBrowser frm = Browser.Open())
-            {
-                string home = Browser.Web(frm).Url.AbsoluteUri;
-                Panel menu = Ui.Get<Panel>(frm, "plMenuV");
-                Rectangle webAtStart = Browser.Web(frm).Bounds, menuAtStart = menu.Bounds;
-                Assert.True(Browser.Wait(() => Browser.Web(frm).Url.AbsoluteUri == slide));
-                //スライドはメニューを退けてウィンドウの幅いっぱいに出る (デザイナーの配置ではメニューの分だけ右へはみ出す)
-                Assert.True(Browser.Web(frm).Left <= 0 && Browser.Web(frm).Right >= frm.ClientSize.Width);
+                Browser.WriteConfig(doc =>
+                {
+                    Ui.Element(doc, "HOME_TIMEOUT").Value = "1";
+                    Ui.Element(doc, "FUNCTION_BUTTON_DISPLAY").Value = display;
+                    Ui.Element(doc, "HOME_SLIDE_LIST").ReplaceNodes(
+                        new XElement("HOME_SLIDE_LIST1", new XAttribute("URL", slide), new XAttribute("TIME", "1")),
+                        new XElement("HOME_SLIDE_LIST2", new XAttribute("URL", slide2), new XAttribute("TIME", "60")));
+                });
+                using (frmBrowser frm = Browser.Open())
+                {
+                    string home = Browser.Web(frm).Url.AbsoluteUri;
+                    Panel menu = Ui.Get<Panel>(frm, "plMenuV");
+                    Rectangle webAtStart = Browser.Web(frm).Bounds, menuAtStart = menu.Bounds;
+                    Assert.True(Browser.Wait(() => Browser.Web(frm).Url.AbsoluteUri == slide));
+                    //スライドはメニューを退けてウィンドウの幅いっぱいに出る (デザイナーの配置ではメニューの分だけ右へはみ出す。表示しない配置は動かさない)
+                    Assert.True(display == "2" || (Browser.Web(frm).Left <= 0 && Browser.Web(frm).Right >= frm.ClientSize.Width));
+                    //各スライドは自分の TIME のあいだ出る
+                    Assert.True(Browser.Wait(() => Browser.Web(frm).Url.AbsoluteUri == slide2));
+                    Assert.False(Browser.Wait(() => Browser.Web(frm).Url.AbsoluteUri != slide2, 2000));
 
-                Ui.Click(Browser.Web(frm));
-                Assert.True(Browser.Wait(() => Browser.Web(frm).Url != null && Browser.Web(frm).Url.AbsoluteUri == home));
-                Assert.Equal(webAtStart, Browser.Web(frm).Bounds);
-                Assert.Equal(menuAtStart, menu.Bounds);
+                    //クリックでブラウザは作り直される
+                    Ui.Click(Browser.Web(frm));
+                    Assert.True(Browser.Wait(() => Browser.Web(frm).Url != null && Browser.Web(frm).Url.AbsoluteUri == home));
+                    Assert.Equal(webAtStart, Browser.Web(frm).Bounds);
+                    Assert.Equal(menuAtStart, menu.Bounds);
+                }
             }
         }
 

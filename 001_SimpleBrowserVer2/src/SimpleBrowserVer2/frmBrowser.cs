@@ -485,18 +485,9 @@ namespace SimpleBrowserVer2
             else
             {
                 wbMain.Navigate(new Uri(homeUrlList[homeUrlTurn][(int)homeUrlEnum.url]));
-                int nextNo = 0;
-                if (flgSlideShow)
-                {
-                    nextNo = homeUrlTurn + 1;
-                    if (!(homeUrlList.Count() > nextNo))
-                    {
-                        nextNo = 0;
-                    }
-                }
 
-                //スライドショーのインターバルを次の時間に設定
-                tmNoOperationCheck.Interval = 1000 * int.Parse(homeUrlList[nextNo][(int)homeUrlEnum.time]);
+                //スライドショーのインターバルを開いたスライドの時間に設定
+                tmNoOperationCheck.Interval = 1000 * int.Parse(homeUrlList[homeUrlTurn][(int)homeUrlEnum.time]);
                 flgSlideShow = true;
             }
             l_MuTimeFlg = true;
@@ -629,7 +620,7 @@ namespace SimpleBrowserVer2
                     //ブラウザボタンを初期状態に戻す
                     l_BackFlg = false;
                     l_NextFlg = false;
-                    for (int tmpCnt = 0; tmpCnt <= btnBrowser.Length - 1; tmpCnt++)
+                    for (int tmpCnt = 0; btnBrowser != null && tmpCnt <= btnBrowser.Length - 1; tmpCnt++)
                     {
                         //ボタンの情報
                         if (btnBrowser[tmpCnt] != null)
@@ -1283,7 +1274,7 @@ namespace SimpleBrowserVer2
                 //待ち時間を設定する変数
                 int waitTime = 0;
 
-                if (GetXmlElement(clsXmlInfo.TAB_BASE.BASE_BUTTON_RESPONSE).Value != null)
+                if (!string.IsNullOrEmpty(GetXmlElement(clsXmlInfo.TAB_BASE.BASE_BUTTON_RESPONSE).Value))
                 {
                     decimal decimalValue = 0;
                     int period = 0;
@@ -1562,6 +1553,7 @@ namespace SimpleBrowserVer2
                         Close();
                         return;
                     }
+                    flmd.Dispose();
                     Thread.Sleep(500);
                 }
             }
@@ -1908,14 +1900,14 @@ namespace SimpleBrowserVer2
         {
             try
             {
-                //httpリクエストの作成
-                HttpWebRequest webReq;
+                //リクエストの作成 (http のページも file のページも)
+                WebRequest webReq;
 
                 if (wbMain.Url == null) { return false; }
-                webReq = (HttpWebRequest)WebRequest.Create(wbMain.Url.OriginalString);
+                webReq = WebRequest.Create(wbMain.Url.OriginalString);
 
                 //レスポンスの取得
-                HttpWebResponse webRes = (HttpWebResponse)webReq.GetResponse();
+                WebResponse webRes = webReq.GetResponse();
                 webRes.Close();//取得したレスポンスを閉じる
 
                 return true;
@@ -2053,7 +2045,7 @@ namespace SimpleBrowserVer2
                     {
                         foreach (XElement ele in funcs)
                         {
-                            if (e.Url.ToString().Contains(ele.Attribute(clsXmlInfo.TAB_URL.URL_RESTRICTION_LIST.URL).Value) == true)
+                            if (e.Url.ToString().StartsWith(ele.Attribute(clsXmlInfo.TAB_URL.URL_RESTRICTION_LIST.URL).Value, StringComparison.Ordinal) == true)
                             {
                                 fals = true;
                                 break;
@@ -2160,6 +2152,7 @@ namespace SimpleBrowserVer2
                         Close();
                         return;
                     }
+                    flmd.Dispose();
                     Thread.Sleep(500);
 
                 }

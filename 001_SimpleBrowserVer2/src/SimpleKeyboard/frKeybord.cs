@@ -353,7 +353,7 @@ namespace SimpleKeyboard
 
             // If the element has no value the wait stays at 0, so the key highlight is reset
             // immediately after sending.
-            if (buttonTime != null)
+            if (!string.IsNullOrEmpty(buttonTime))
             {
                 decimal onePueth = 0;
                 int point = 0;
