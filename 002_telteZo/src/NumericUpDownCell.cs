@@ -22,7 +22,9 @@ public class NumericUpDownCell : DataGridViewTextBoxCell
             DataGridView.EditingControl as NumericUpDownCellEditingControl;
         // Mono hands the grid to the editing control only after this call.
         ctl.EditingControlDataGridView = DataGridView;
-        if (this.Value != null)
+        // The editing control's default maximum of 100 would refuse a larger stored value.
+        ctl.Maximum = decimal.MaxValue;
+        if (this.Value != null && this.Value != DBNull.Value)
         {
             ctl.Value = decimal.Parse(this.Value.ToString());
         }

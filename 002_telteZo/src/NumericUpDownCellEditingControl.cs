@@ -19,9 +19,11 @@ public class NumericUpDownCellEditingControl : NumericUpDown, IDataGridViewEditi
         set 
         {
             String newValue = value as String;
-            if (newValue != null)
+            decimal newDecimal;
+            // An empty formatted value (an empty cell) leaves the control's value as it is.
+            if (newValue != null && decimal.TryParse(newValue, out newDecimal))
             {
-                this.Value = (decimal.Parse(newValue) <= 0 ? 1 : decimal.Parse(newValue));
+                this.Value = (newDecimal <= 0 ? 1 : newDecimal);
             }
         }
     }
