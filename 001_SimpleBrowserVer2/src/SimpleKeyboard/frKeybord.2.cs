@@ -8,19 +8,14 @@ namespace SimpleKeyboard
 {
     public partial class frKeybord : clsSubFromEX
     {
-        // Subroutine: loadImages
         private void loadImages()
         {
-            string strFolderName;
-            int Index_Renamed;
-
-            // Load folder name
-            strFolderName = strFileName;
+            int intIndex;
 
             // This counter must track ilButton.Images.Count exactly, because every Add below is
             // paired with one increment. An extra Add or a skipped increment would shift every
             // index stored after it.
-            Index_Renamed = 0;
+            intIndex = 0;
             // Every file in this block and the fixed-name blocks below is required. Image.FromFile
             // throws FileNotFoundException on the first one that is missing, and loading stops
             // there. Only the per-key images in the loop below fall back to a placeholder.
@@ -160,17 +155,17 @@ namespace SimpleKeyboard
                     // the pass 3 images.
                     if (i != 4)
                     {
-                        v.NomalImageIndex = Index_Renamed;
-                        v.NomalCapsImageIndex = Index_Renamed;
+                        v.NomalImageIndex = intIndex;
+                        v.NomalCapsImageIndex = intIndex;
                     }
                     else
                     {
-                        v.NomalCapsImageIndex = Index_Renamed;
+                        v.NomalCapsImageIndex = intIndex;
                     }
                     // Each key adds exactly two images, normal then pressed. With 40 keys in a
                     // plane, that plane uses 80 slots. The pressed index is therefore always the
                     // normal index plus one.
-                    Index_Renamed = Index_Renamed + 1;
+                    intIndex = intIndex + 1;
                     // Entering image
                     if (File.Exists(strFileNameBase + v.EnterImagePath))
                     {
@@ -184,14 +179,14 @@ namespace SimpleKeyboard
 
                     if (i != 4)
                     {
-                        v.EnterImageIndex = Index_Renamed;
-                        v.EnterCapsImageIndex = Index_Renamed;
+                        v.EnterImageIndex = intIndex;
+                        v.EnterCapsImageIndex = intIndex;
                     }
                     else
                     {
-                        v.EnterCapsImageIndex = Index_Renamed;
+                        v.EnterCapsImageIndex = intIndex;
                     }
-                    Index_Renamed = Index_Renamed + 1;
+                    intIndex = intIndex + 1;
                 }
             }
 

@@ -32,8 +32,8 @@ namespace SimpleKeyboard
         private string buttonTime;
         private int intSleepTime;
 
-        //パス名
-        private string strFileName = "";
+        //キー画像のフォルダ名
+        private string strFolderName = "";
 
         //ボタン背景用画像を格納するフィールド
         private Image[]
@@ -336,8 +336,8 @@ namespace SimpleKeyboard
         private void frKeybord_Load(object sender, EventArgs e)
         {
             //実行ファイルのあるフォルダ内の画像フォルダ位置をフィールドに記録
-            strFileName = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
-            strFileName = System.IO.Path.Combine(strFileName, "pic", "keys") + System.IO.Path.DirectorySeparatorChar;
+            strFolderName = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
+            strFolderName = System.IO.Path.Combine(strFolderName, "pic", "keys") + System.IO.Path.DirectorySeparatorChar;
 
             //フォルダ内の出力用画像fileを読み込み
             loadImages();
@@ -355,31 +355,31 @@ namespace SimpleKeyboard
             // immediately after sending.
             if (!string.IsNullOrEmpty(buttonTime))
             {
-                decimal onePueth = 0;
+                decimal decSleepTime = 0;
                 int point = 0;
 
                 // Parsing uses the current culture, so a seconds value such as "0.15" can fail or
                 // misread under a locale that uses a comma decimal separator; a non-numeric
                 // setting throws here and aborts the rest of Load.
-                onePueth = decimal.Parse(buttonTime);
+                decSleepTime = decimal.Parse(buttonTime);
                 // Converts seconds to milliseconds: "0.15" becomes 150.000 (decimal multiplication
                 // keeps the scale), so the string still contains a separator.
-                onePueth = 1000 * onePueth;
+                decSleepTime = 1000 * decSleepTime;
 
                 // The fractional part is dropped by cutting the string at the first "." rather
                 // than by rounding, e.g. 150.000 gives 150 and 0.3456 seconds gives 345.
-                point = onePueth.ToString().IndexOf(".");
+                point = decSleepTime.ToString().IndexOf(".");
 
                 // When the product has no "." (for example "2" seconds gives 2000), the whole
                 // string is parsed as is; a culture that prints a comma would leave the comma in
                 // and make int.Parse throw.
                 if (point > -1)
                 {
-                    intSleepTime = int.Parse(onePueth.ToString().Substring(0, point));
+                    intSleepTime = int.Parse(decSleepTime.ToString().Substring(0, point));
                 }
                 else
                 {
-                    intSleepTime = int.Parse(onePueth.ToString());
+                    intSleepTime = int.Parse(decSleepTime.ToString());
                 }
             }
 
@@ -553,7 +553,7 @@ namespace SimpleKeyboard
 
                 case KeyBoardType.english:
                     // The English layout uses two panels; which one shows depends on the field
-                    // upperCaseFlg, not on the pPUpperCaseFlg parameter.
+                    // upperCaseFlg, not on the pUpperCaseFlg parameter.
                     if (upperCaseFlg)
                     {
                         plEngKeyBord2.Visible = true;
@@ -655,7 +655,7 @@ namespace SimpleKeyboard
         {
             // The button's Name is the key code passed to clsKeys, so renaming a key button
             // changes what it sends.
-            string keyName = ((Button)sender).Name.ToString();
+            string keyName = ((Button)sender).Name;
             sendKey(keyName);
         }
 
