@@ -377,7 +377,7 @@ namespace SimpleBrowserVer2
             cXml = cls.getXmlSetting();
             foreach (XElement xelm in GetXmlElement(clsXmlInfo.TAB_HOME.HOME_SLIDE_LIST.NAME).Elements())
             {
-                string[] urlAndTime = new string[Enum.GetNames(typeof(homeUrlEnum)).Length]; ;
+                string[] urlAndTime = new string[Enum.GetNames(typeof(homeUrlEnum)).Length];
                 // Xmlは縦になってるからelementName配列の要素1がURLになってないと
                 urlAndTime[(int)homeUrlEnum.name] = xelm.Name.ToString();//link
                 urlAndTime[(int)homeUrlEnum.url] = xelm.Attribute(clsXmlInfo.TAB_HOME.HOME_SLIDE_LIST.URL).Value;//URL
@@ -415,7 +415,7 @@ namespace SimpleBrowserVer2
             //ボタンの生成
             Addbtn();
 
-            useKeyBord = ((GetXmlElement(clsXmlInfo.TAB_KEYBORD.KEYBORD_SETTHING).Value == "0") ? true : false);
+            useKeyBord = GetXmlElement(clsXmlInfo.TAB_KEYBORD.KEYBORD_SETTHING).Value == "0";
             dispKeyBord = GetXmlElement(clsXmlInfo.TAB_KEYBORD.KEYBORD_POSITION).Value;
 
             //フォーム設定系
@@ -508,9 +508,9 @@ namespace SimpleBrowserVer2
                 Thread.Sleep(100);
                 if (flgMenuHide)
                 {
-                    for (int i = 0; i <= widthPanelSize; i = i + BTN_SKYPE_N)
+                    for (int i = 0; i <= widthPanelSize; i = i + 18)
                     {
-                        plMenuV.Location = new System.Drawing.Point(plMenuV.Location.X - BTN_SKYPE_N, plMenuV.Location.Y);
+                        plMenuV.Location = new System.Drawing.Point(plMenuV.Location.X - 18, plMenuV.Location.Y);
                     }
                     plMenuV.Size = new Size(widthPanelSize, plMenuV.Size.Height);
                     plMenuV.Location = new System.Drawing.Point(xPanelPosition, yPanelPosition);
@@ -658,7 +658,7 @@ namespace SimpleBrowserVer2
             }
             catch (Exception err)
             {
-                outputLog("エラー,ページ移動," + err.Message.ToString());
+                outputLog("エラー,ページ移動," + err.Message);
             }
             finally
             {
@@ -1242,7 +1242,7 @@ namespace SimpleBrowserVer2
                     return;
                 }
                 //現在押されているボタンを判定する
-                index = int.Parse(((Button)sender).Name.ToString().Replace("btn", ""));
+                index = int.Parse(((Button)sender).Name.Replace("btn", ""));
 
                 //起動したプロセスが終了していれば解放する
                 if (l_Process != null)
@@ -1374,7 +1374,7 @@ namespace SimpleBrowserVer2
             {
                 //Ver2.0.0 ログ出力処理追加
                 //画面エラー(シート：229)
-                outputLog("エラー,ボタン押下," + ex.Message.ToString());
+                outputLog("エラー,ボタン押下," + ex.Message);
             }
         }
 
@@ -1401,7 +1401,7 @@ namespace SimpleBrowserVer2
             }
             catch (Exception ex)
             {
-                outputLog("エラー,ボタン押下," + ex.Message.ToString());
+                outputLog("エラー,ボタン押下," + ex.Message);
             }
         }
         /// <summary>
@@ -1494,25 +1494,25 @@ namespace SimpleBrowserVer2
             var clickTime = DateTime.Now;
             if (GetXmlElement(clsXmlInfo.TAB_BASE.BASE_KILL).Value == "0")
             {
-                var clackPosition = Cursor.Position;
+                var clickPosition = Cursor.Position;
 
                 //左上をクリック
-                if (clackPosition.X >= 0 && clackPosition.X <= 100 && clackPosition.Y >= 0 && clackPosition.Y <= 100)
+                if (clickPosition.X >= 0 && clickPosition.X <= 100 && clickPosition.Y >= 0 && clickPosition.Y <= 100)
                 {
                     closeCheck(0, clickTime);
                 }
                 //右下をクリック
-                else if (clackPosition.X >= wbMain.Width - 100 && clackPosition.X <= wbMain.Width && clackPosition.Y >= wbMain.Height - 100 && clackPosition.Y <= wbMain.Height)
+                else if (clickPosition.X >= wbMain.Width - 100 && clickPosition.X <= wbMain.Width && clickPosition.Y >= wbMain.Height - 100 && clickPosition.Y <= wbMain.Height)
                 {
                     closeCheck(3, clickTime);
                 }
                 //右上をクリック
-                else if (clackPosition.X >= wbMain.Width - 100 && clackPosition.X <= wbMain.Width && clackPosition.Y >= 0 && clackPosition.Y <= 100)
+                else if (clickPosition.X >= wbMain.Width - 100 && clickPosition.X <= wbMain.Width && clickPosition.Y >= 0 && clickPosition.Y <= 100)
                 {
                     closeCheck(2, clickTime);
                 }
                 //左下をクリック
-                else if (clackPosition.X >= 0 && clackPosition.X <= 100 && clackPosition.Y >= wbMain.Height - 100 && clackPosition.Y <= wbMain.Height)
+                else if (clickPosition.X >= 0 && clickPosition.X <= 100 && clickPosition.Y >= wbMain.Height - 100 && clickPosition.Y <= wbMain.Height)
                 {
                     closeCheck(1, clickTime);
                 }
@@ -1642,27 +1642,27 @@ namespace SimpleBrowserVer2
                 int xlPos = 0;
                 if (yPos == 1)
                 {
-                    ylPos = BTN_PRINT_A;
+                    ylPos = 10;
                 }
                 if (yPos == 2)
                 {
-                    ylPos = Screen.PrimaryScreen.WorkingArea.Height / 2 - swKeybord.Height / 2 - BTN_PRINT_A;
+                    ylPos = Screen.PrimaryScreen.WorkingArea.Height / 2 - swKeybord.Height / 2 - 10;
                 }
                 if (yPos == 0)
                 {
-                    ylPos = Screen.PrimaryScreen.WorkingArea.Height - swKeybord.Height - BTN_SKYPECLOSE_N;
+                    ylPos = Screen.PrimaryScreen.WorkingArea.Height - swKeybord.Height - 20;
                 }
                 if (xPos == 1)
                 {
-                    xlPos = BTN_PRINT_A;
+                    xlPos = 10;
                 }
                 if (xPos == 2)
                 {
-                    xlPos = Screen.PrimaryScreen.WorkingArea.Width / 2 - swKeybord.Width / 2 - BTN_PRINT_A;
+                    xlPos = Screen.PrimaryScreen.WorkingArea.Width / 2 - swKeybord.Width / 2 - 10;
                 }
                 if (xPos == 3)
                 {
-                    xlPos = Screen.PrimaryScreen.WorkingArea.Width - swKeybord.Width - BTN_SKYPECLOSE_N;
+                    xlPos = Screen.PrimaryScreen.WorkingArea.Width - swKeybord.Width - 20;
                 }
                 swKeybord.StartPosition = FormStartPosition.Manual;
                 defaultLocation = new System.Drawing.Point(xlPos, ylPos);
@@ -1737,8 +1737,8 @@ namespace SimpleBrowserVer2
                 {
                     int imageWidth = wbMain.Document.Images[0].OffsetRectangle.Size.Width;
                     int imageHeight = wbMain.Document.Images[0].OffsetRectangle.Size.Height;
-                    double imageWidthPer = (double)wbMain.Size.Width / (double)imageWidth;
-                    double imageHeightPer = (double)wbMain.Size.Height / (double)imageHeight;
+                    double imageWidthPer = (double)wbMain.Size.Width / imageWidth;
+                    double imageHeightPer = (double)wbMain.Size.Height / imageHeight;
                     string imageStyle = "position:absolute;";
                     if (imageWidthPer >= imageHeightPer)
                     {
@@ -1823,16 +1823,16 @@ namespace SimpleBrowserVer2
             //印刷完了メッセージを取得する
             string comMsg = GetXmlElement(clsXmlInfo.TAB_BASE.BASE_PRINT_COMMIT_MESSAGE).Value;
             //メッセージ表示時間を取得する
-            int senconds = int.Parse(GetXmlElement(clsXmlInfo.TAB_BASE.BASE_PRINT_DISPLAY_TIME).Value);
+            int seconds = int.Parse(GetXmlElement(clsXmlInfo.TAB_BASE.BASE_PRINT_DISPLAY_TIME).Value);
 
-            if (senconds != 0)
+            if (seconds != 0)
             {
                 if (comMsg != null && comMsg.Trim() != "")
                 {
                     //印刷完了ダイアログを作成する
                     frmPrintDlg printDlg = new frmPrintDlg();
                     //印刷完了ダイアログの初期化を行う
-                    printDlg.initFrm(senconds, comMsg, dialogueFont);
+                    printDlg.initFrm(seconds, comMsg, dialogueFont);
                     //印刷完了ダイアログを表示する
                     printDlg.ShowDialog(this);
                     //印刷完了ダイアログの解放を行う
@@ -2040,23 +2040,23 @@ namespace SimpleBrowserVer2
                 if (GetXmlElement(clsXmlInfo.TAB_URL.URL_RESTRICTION_SETTING).Value == "1")
                 {
                     //許可するURLかをチェックする
-                    bool fals = false;
+                    bool flgAllow = false;
                     if (e.Url.Authority != "" && e.Url.Authority != "about:blank")
                     {
                         foreach (XElement ele in funcs)
                         {
                             if (e.Url.ToString().StartsWith(ele.Attribute(clsXmlInfo.TAB_URL.URL_RESTRICTION_LIST.URL).Value, StringComparison.Ordinal) == true)
                             {
-                                fals = true;
+                                flgAllow = true;
                                 break;
                             }
                         }
                     }
                     else
                     {
-                        fals = true;
+                        flgAllow = true;
                     }
-                    if (fals == false)
+                    if (flgAllow == false)
                     {
                         //エラーダイアログの表示処理
                         ShowErrDlg();
@@ -2093,7 +2093,7 @@ namespace SimpleBrowserVer2
             }
             catch (Exception err)
             {
-                outputLog("エラー,ページ移動," + err.Message.ToString());
+                outputLog("エラー,ページ移動," + err.Message);
             }
 
             finally
@@ -2240,7 +2240,7 @@ namespace SimpleBrowserVer2
             }
             else
             {
-                int heightPanelSize = hPanelSize; ;
+                int heightPanelSize = hPanelSize;
                 for (int i = 0; i <= heightPanelSize; i = i + 1)
                 {
                     plMenuH.Size = new System.Drawing.Size(plMenuH.Size.Width, heightPanelSize - i);
