@@ -445,7 +445,7 @@ namespace SimpleBrowserVer2
         {
             if (swKeybord != null && swKeybord.Visible) { return; }
             //スライドショーの初回のみスライドを開く
-            if (flgSlideMenuVisible && homeUrlList.Count() > 0)
+            if (flgSlideMenuVisible && homeUrlList.Count > 0)
             {
                 menuSlide();
                 flgSlideMenuVisible = false;
@@ -454,7 +454,7 @@ namespace SimpleBrowserVer2
             if (flgSlideShow)
             {
                 homeUrlTurn++;
-                if (homeUrlList.Count() <= homeUrlTurn)
+                if (homeUrlList.Count <= homeUrlTurn)
                 {
                     homeUrlTurn = 0;
                 }
@@ -470,7 +470,7 @@ namespace SimpleBrowserVer2
                 return;
             }
 
-            if (homeUrlList.Count() == 0)
+            if (homeUrlList.Count == 0)
             {
                 //ホームページじゃないと更新できない
                 if (wbMain.CanGoBack == false && wbMain.CanGoForward == false)
@@ -991,14 +991,14 @@ namespace SimpleBrowserVer2
             hBrowserSize = wbMain.Size.Height;
             xBrowserPosition = wbMain.Location.X;
             yBrowserPosition = wbMain.Location.Y;
-            List<XElement> guiV = GetXmlElement(clsXmlInfo.TAB_FUNCTION.FUNCTION_BUTTON_SETTING.NAME).Elements().ToList<XElement>();
-            if (guiV.Count == 0)
+            List<XElement> buttonSettingList = GetXmlElement(clsXmlInfo.TAB_FUNCTION.FUNCTION_BUTTON_SETTING.NAME).Elements().ToList<XElement>();
+            if (buttonSettingList.Count == 0)
             {
                 return;
             }
-            btnBrowser = new Button[guiV.Count()];
+            btnBrowser = new Button[buttonSettingList.Count];
             int countL = 0;
-            foreach (XElement ele in guiV)
+            foreach (XElement ele in buttonSettingList)
             {
                 btnBrowser[countL] = new ButtonEx();
                 btnBrowser[countL].Name = "btn" + countL.ToString();
@@ -2019,19 +2019,19 @@ namespace SimpleBrowserVer2
                 }
 
                 //URL制限を行うリストを取得する
-                List<XElement> funcs = new List<XElement>();
+                List<XElement> restrictionUrlList = new List<XElement>();
 
                 //URL制限を行うリストの要素が存在するか
                 if (GetXmlElement(clsXmlInfo.TAB_URL.URL_RESTRICTION_LIST.NAME).Elements().Count() > 0)
                 {
-                    funcs = GetXmlElement(clsXmlInfo.TAB_URL.URL_RESTRICTION_LIST.NAME).Elements().ToList<XElement>();
+                    restrictionUrlList = GetXmlElement(clsXmlInfo.TAB_URL.URL_RESTRICTION_LIST.NAME).Elements().ToList<XElement>();
                 }
                 //タイトルページならスルー
                 if (e.Url.Equals(homeUrl))
                 {
                     return;
                 }
-                if (funcs.Count == 0)
+                if (restrictionUrlList.Count == 0)
                 {
                     return;
                 }
@@ -2043,7 +2043,7 @@ namespace SimpleBrowserVer2
                     bool flgAllow = false;
                     if (e.Url.Authority != "" && e.Url.Authority != "about:blank")
                     {
-                        foreach (XElement ele in funcs)
+                        foreach (XElement ele in restrictionUrlList)
                         {
                             if (e.Url.ToString().StartsWith(ele.Attribute(clsXmlInfo.TAB_URL.URL_RESTRICTION_LIST.URL).Value, StringComparison.Ordinal) == true)
                             {
@@ -2073,7 +2073,7 @@ namespace SimpleBrowserVer2
                 if (GetXmlElement(clsXmlInfo.TAB_URL.URL_RESTRICTION_SETTING).Value == "2")
                 {
                     //ブロックするURLをチェックする
-                    foreach (XElement ele in funcs)
+                    foreach (XElement ele in restrictionUrlList)
                     {
                         if (e.Url.ToString().Contains(ele.Attribute(clsXmlInfo.TAB_URL.URL_RESTRICTION_LIST.URL).Value))
                         {
